@@ -31,6 +31,11 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.ToolStripMenuItem วธใชงานToolStripMenuItem;
         SMSVote.PhoneNetworkCheck p = new SMSVote.PhoneNetworkCheck();
         string demo = "เวอร์ชันทดลอง เช็คได้เฉพาะเบอร์ที่ขึ้นต้นด้วย 081 ";
+        bool isFull;
+        // Planet and meaning of each digit 0 to 9.
+        string[] planet = { "ไม่มีดาว", "อาทิตย์", "จันทร์", "อังคาร", "พุธ", "พฤหัสบดี", "ศุกร์", "เสาร์", "ราหู", "เกตุ" };
+        string[] meaning = { "ว่างเปล่า ต้องเริ่มใหม่", "ผู้นำ มีชื่อเสียง", "อ่อนโยน มีเสน่ห์", "กล้าหาญ ใจร้อน", "ช่างพูด เจรจาเก่ง",
+            "มีปัญญา มีคุณธรรม", "โชคลาภ ความรัก", "อดทน มีอุปสรรค", "ใจกว้าง ชอบเสี่ยงโชค", "มีสิ่งศักดิ์สิทธิ์คุ้มครอง" };
 
         BalloonCS.MessageBalloon toolTip = new BalloonCS.MessageBalloon();
 
@@ -222,6 +227,78 @@ namespace WindowsFormsApplication1
 
             }
 
+        }
+        private void clearHor()
+        {
+            richTextBox1.Clear();
+            richTextBox2.Clear();
+            richTextBox3.Clear();
+            richTextBox4.Clear();
+        }
+        private int digit(int i)
+        {
+            return textBox1.Text[i] - '0';
+        }
+        private void tryJai()
+        {
+            int d = digit(9);
+            richTextBox1.Text = "เลขท้าย " + d + " ดาว" + planet[d] + "\n" + meaning[d];
+        }
+        private void doodong()
+        {
+            string s = "";
+            for (int i = 0; i < 10; i++)
+            {
+                s += "เลข " + digit(i) + " : " + planet[digit(i)] + "\n";
+            }
+            richTextBox2.Text = s;
+        }
+        /// <summary>
+        /// Sum of the digits from index first to the last, reduced to one digit by adding its
+        /// digits until one is left, with that digit's meaning.
+        /// </summary>
+        private string sumReading(int first)
+        {
+            int sum = 0;
+            for (int i = first; i < 10; i++)
+            {
+                sum += digit(i);
+            }
+            int n = sum;
+            while (n > 9)
+            {
+                n = n / 10 + n % 10;
+            }
+            return "ผลรวม " + sum + " ได้ " + n + "\n" + meaning[n];
+        }
+        private void laksard()
+        {
+            richTextBox3.Text = sumReading(0);
+        }
+        private void laksard2()
+        {
+            richTextBox4.Text = sumReading(6);
+        }
+        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            showCity(linkLabel1.Text);
+        }
+        private void ลงทะเบยนToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(demo, "ลงทะเบียน");
+        }
+        private void ออกจากโปรแกรมToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+        private void วธใชงานToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("กรอกเบอร์มือถือ 10 หลักที่ขึ้นต้นด้วย 08 เพื่อดูเครือข่าย ระบบ พื้นที่ และคำทำนาย "
+                + "คลิกชื่อพื้นที่เพื่อดูจังหวัด", "วิธีใช้งาน");
+        }
+        private void เกยวกบโปรแกรมToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(Text + "\nเวอร์ชัน " + GetType().Assembly.GetName().Version, "เกี่ยวกับโปรแกรม");
         }
 
 
