@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using WindowsFormsApplication1.Properties;
 
@@ -147,9 +148,9 @@ namespace WindowsFormsApplication1
         }
         private void textBox1_TextChanged(object sender, EventArgs e)
         {
-            // Acts only once exactly ten characters are present; any other length resets the
+            // Acts only once exactly ten digits are present; any other text resets the
             // display and hides the registration link.
-            if (textBox1.Text.Length == 10)
+            if (textBox1.Text.Length == 10 && textBox1.Text.All(c => c >= '0' && c <= '9'))
             {
                 string a = textBox1.Text;
                 if (a.Substring(0, 2) == "08")

@@ -111,6 +111,7 @@ public class Form1Tests : IDisposable
     {
         type("0861234567");
         type("086123456");
+        type("081-234567");
         for (int box = 1; box <= 4; box++)
         {
             Assert.Equal("", reading(box));
