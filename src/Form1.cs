@@ -52,7 +52,7 @@ namespace WindowsFormsApplication1
 
             // Backspace and Enter pass through; every other character outside '0' to '9' is
             // dropped, so a typed number holds digits only, but pasted text is not filtered here.
-            int key = (int)(e.KeyChar);
+            int key = e.KeyChar;
 
             if (key == (int)Keys.Back || key == (int)Keys.Enter)
             {
