@@ -68,9 +68,9 @@ namespace WindowsFormsApplication1
         /// True shows the carrier logo, system label and region link; false restores the prompt,
         /// blank map and cleared reading text.
         /// </summary>
-        private void setLabel(bool t)
+        private void setLabel(bool show)
         {
-            if (t)
+            if (show)
             {
                 label1.Visible = false;
                 label2.Visible = true;
